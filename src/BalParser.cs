@@ -215,7 +215,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     State = 73;
                     _errHandler.Sync(this);
                     _alt = Interpreter.AdaptivePredict(_input, 5, _ctx);
-                    while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
+                    while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
                         if (_alt == 1) {
                             if (_parseListeners != null)
                                 TriggerExitRuleEvent();
@@ -278,7 +278,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!(_la == T__6 || _la == T__7)) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
@@ -309,7 +309,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!(_la == T__8 || _la == T__9)) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
@@ -340,7 +340,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!(_la == T__10 || _la == T__11)) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
@@ -402,7 +402,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     State = 97;
                     _errHandler.Sync(this);
                     _alt = Interpreter.AdaptivePredict(_input, 7, _ctx);
-                    while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.INVALID_ALT_NUMBER) {
+                    while (_alt != 2 && _alt != global::Antlr4.Runtime.Atn.ATN.InvalidAltNumber) {
                         if (_alt == 1) {
                             if (_parseListeners != null)
                                 TriggerExitRuleEvent();
@@ -446,7 +446,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!((((_la) & ~0x3f) == 0 && ((1L << _la) & ((1L << T__12) | (1L << T__13) | (1L << T__14) | (1L << T__15) | (1L << T__16))) != 0))) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
@@ -477,7 +477,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!((((_la) & ~0x3f) == 0 && ((1L << _la) & ((1L << T__10) | (1L << T__11) | (1L << T__17) | (1L << T__18) | (1L << T__19) | (1L << T__20))) != 0))) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
@@ -567,7 +567,7 @@ namespace Balea.Authorization.Abac.Grammars.BAL {
                     if (!((((_la) & ~0x3f) == 0 && ((1L << _la) & ((1L << T__10) | (1L << T__22) | (1L << T__23))) != 0))) {
                         _errHandler.RecoverInline(this);
                     } else {
-                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.EOF) {
+                        if (_input.La(1) == Antlr4.Runtime.TokenConstants.Eof) {
                             matchedEOF = true;
                         }
 
